@@ -11,14 +11,14 @@ public class PlayerDemo : MonoBehaviour
 	void OnMouseDown() 
 	{
         startPos = Input.mousePosition;
-        startPos.z = transform.position.z - Camera.main.transform.position.x;
+        startPos.z = transform.position.z - Camera.main.transform.position.z;
         startPos = Camera.main.ScreenToWorldPoint(startPos);
     }
 	
 	void OnMouseUp()
     {
         Vector3 endPos = Input.mousePosition;
-        endPos.z = transform.position.z - Camera.main.transform.position.x;
+        endPos.z = transform.position.z - Camera.main.transform.position.z;
         endPos = Camera.main.ScreenToWorldPoint(endPos);
         Vector3 dir = endPos - startPos;
         // The vertical part is replaced by the drag length, so every kick lifts at 45 degrees or
