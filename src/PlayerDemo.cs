@@ -36,6 +36,6 @@ public class PlayerDemo : MonoBehaviour
 	IEnumerator ReturnBall(){
 		yield return new WaitForSeconds(2);
 		transform.position=new Vector3(0f,0f,0f);
-		GetComponent<Rigidbody>().velocity = Vector3.zero;;
+		GetComponent<Rigidbody>().velocity = Vector3.zero;
 	}
 }
