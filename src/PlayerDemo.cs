@@ -35,7 +35,7 @@ public class PlayerDemo : MonoBehaviour
 	/// </summary>
 	IEnumerator ReturnBall(){
 		yield return new WaitForSeconds(2);
-		transform.position=new Vector3(0f,0f,0f);
+		transform.position=Vector3.zero;
 		GetComponent<Rigidbody>().velocity = Vector3.zero;
 	}
 }
